@@ -1,0 +1,80 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using Xunit;
+
+namespace WindowsApplication1.Tests
+{
+	public class CompareTests : IDisposable
+	{
+		// MD5 of the three bytes "abc", as md5sum prints it in lower case.
+		private const string AbcMd5 = "900150983cd24fb0d6963f7d28e17f72";
+		private readonly string abcFile = Path.GetTempFileName();
+
+		public CompareTests()
+		{
+			File.WriteAllText(abcFile, "abc");
+		}
+
+		public void Dispose()
+		{
+			File.Delete(abcFile);
+		}
+
+		/// <summary>Shows the program's form, enters the hash, presses Compare and answers what opens.</summary>
+		private static Main Compare(Action<Main> enterHash, Action<System.Windows.Forms.Form> answer, out List<string> dialogs)
+		{
+			Main form = null;
+			List<string> seen = null;
+			Ui.Run(() =>
+			{
+				form = My.MyProject.Forms.Main;
+				form.Show();
+				enterHash(form);
+				seen = Ui.Answering(answer, () => form.btnCompare.PerformClick());
+				form.Close();
+			});
+			dialogs = seen;
+			return form;
+		}
+
+		[Fact]
+		public void MatchingHashShowsHashesMatch()
+		{
+			List<string> dialogs;
+			Main form = Compare(f => f.txtOriginalHash.Text = AbcMd5.ToUpper(), Ui.Choose(abcFile), out dialogs);
+			Assert.Equal("Hashes Match!", form.lblResponse.Text);
+			Assert.Equal(Color.Green, form.lblResponse.ForeColor);
+		}
+
+		[Fact]
+		public void DifferentHashShowsDoesntMatchAndTheFileHash()
+		{
+			List<string> dialogs;
+			Main form = Compare(f => f.txtOriginalHash.Text = new string('A', 32), Ui.Choose(abcFile), out dialogs);
+			Assert.Equal("Doesn't Match!", form.lblResponse.Text);
+			Assert.Equal(AbcMd5.ToUpper(), form.txtFileHash.Text);
+		}
+
+		[Fact]
+		public void CancellingTheFileDialogShowsNoFileChosen()
+		{
+			List<string> dialogs;
+			Main form = Compare(f => f.txtOriginalHash.Text = AbcMd5, d => Ui.Click(d, "Cancel"), out dialogs);
+			Assert.Equal("No File Chosen", form.lblResponse.Text);
+			Assert.Single(dialogs);
+		}
+
+		[Theory]
+		[InlineData("")]
+		[InlineData("900150983CD24FB0D6963F7D28E17F72A")]
+		public void EmptyOrTooLongHashShowsMessageAndOpensNoFileDialog(string typed)
+		{
+			List<string> dialogs;
+			Main form = Compare(f => f.txtOriginalHash.Text = typed, Ui.Close, out dialogs);
+			Assert.Equal(new[] { "MessageBoxForm" }, dialogs);
+			Assert.Equal("Idle", form.lblResponse.Text);
+		}
+	}
+}
