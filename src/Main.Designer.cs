@@ -150,6 +150,7 @@ namespace WindowsApplication1
 			this.SuspendLayout();
 			global::System.Drawing.Point location = new global::System.Drawing.Point(15, 25);
 			this.txtOriginalHash.Location = location;
+			this.txtOriginalHash.CharacterCasing = global::System.Windows.Forms.CharacterCasing.Upper;
 			this.txtOriginalHash.MaxLength = 32;
 			this.txtOriginalHash.Name = "txtOriginalHash";
 			global::System.Drawing.Size size = new global::System.Drawing.Size(231, 20);

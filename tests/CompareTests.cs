@@ -58,6 +58,22 @@ namespace WindowsApplication1.Tests
 		}
 
 		[Fact]
+		public void LowerCaseHashStartingWithLetterIsPastedUpperCaseAndMatches()
+		{
+			string emptyFile = Path.GetTempFileName();
+			try
+			{
+				List<string> dialogs;
+				Main form = Compare(f => f.txtOriginalHash.Paste("d41d8cd98f00b204e9800998ecf8427e"), Ui.Choose(emptyFile), out dialogs);
+				Assert.Equal("Hashes Match!", form.lblResponse.Text);
+			}
+			finally
+			{
+				File.Delete(emptyFile);
+			}
+		}
+
+		[Fact]
 		public void CancellingTheFileDialogShowsNoFileChosen()
 		{
 			List<string> dialogs;
