@@ -23,27 +23,25 @@ namespace WindowsApplication1.Tests
 		}
 
 		/// <summary>Shows the program's form, enters the hash, presses Compare and answers what opens.</summary>
-		private static Main Compare(Action<Main> enterHash, Action<System.Windows.Forms.Form> answer, out List<string> dialogs)
+		private static (Main form, List<string> dialogs) Compare(Action<Main> enterHash, Action<System.Windows.Forms.Form> answer)
 		{
 			Main form = null;
-			List<string> seen = null;
+			List<string> dialogs = null;
 			Ui.Run(() =>
 			{
 				form = My.MyProject.Forms.Main;
 				form.Show();
 				enterHash(form);
-				seen = Ui.Answering(answer, () => form.btnCompare.PerformClick());
+				dialogs = Ui.Answering(answer, () => form.btnCompare.PerformClick());
 				form.Close();
 			});
-			dialogs = seen;
-			return form;
+			return (form, dialogs);
 		}
 
 		[Fact]
 		public void MatchingHashShowsHashesMatch()
 		{
-			List<string> dialogs;
-			Main form = Compare(f => f.txtOriginalHash.Text = AbcMd5.ToUpper(), Ui.Choose(abcFile), out dialogs);
+			Main form = Compare(f => f.txtOriginalHash.Text = AbcMd5.ToUpper(), Ui.Choose(abcFile)).form;
 			Assert.Equal("Hashes Match!", form.lblResponse.Text);
 			Assert.Equal(Color.Green, form.lblResponse.ForeColor);
 		}
@@ -51,8 +49,7 @@ namespace WindowsApplication1.Tests
 		[Fact]
 		public void DifferentHashShowsDoesntMatchAndTheFileHash()
 		{
-			List<string> dialogs;
-			Main form = Compare(f => f.txtOriginalHash.Text = new string('A', 32), Ui.Choose(abcFile), out dialogs);
+			Main form = Compare(f => f.txtOriginalHash.Text = new string('A', 32), Ui.Choose(abcFile)).form;
 			Assert.Equal("Doesn't Match!", form.lblResponse.Text);
 			Assert.Equal(AbcMd5.ToUpper(), form.txtFileHash.Text);
 		}
@@ -63,8 +60,7 @@ namespace WindowsApplication1.Tests
 			string emptyFile = Path.GetTempFileName();
 			try
 			{
-				List<string> dialogs;
-				Main form = Compare(f => f.txtOriginalHash.Paste("d41d8cd98f00b204e9800998ecf8427e"), Ui.Choose(emptyFile), out dialogs);
+				Main form = Compare(f => f.txtOriginalHash.Paste("d41d8cd98f00b204e9800998ecf8427e"), Ui.Choose(emptyFile)).form;
 				Assert.Equal("Hashes Match!", form.lblResponse.Text);
 			}
 			finally
@@ -76,8 +72,7 @@ namespace WindowsApplication1.Tests
 		[Fact]
 		public void CancellingTheFileDialogShowsNoFileChosen()
 		{
-			List<string> dialogs;
-			Main form = Compare(f => f.txtOriginalHash.Text = AbcMd5, d => Ui.Click(d, "Cancel"), out dialogs);
+			var (form, dialogs) = Compare(f => f.txtOriginalHash.Text = AbcMd5, d => Ui.Click(d, "Cancel"));
 			Assert.Equal("No File Chosen", form.lblResponse.Text);
 			Assert.Single(dialogs);
 		}
@@ -87,8 +82,7 @@ namespace WindowsApplication1.Tests
 		[InlineData("900150983CD24FB0D6963F7D28E17F72A")]
 		public void EmptyOrTooLongHashShowsMessageAndOpensNoFileDialog(string typed)
 		{
-			List<string> dialogs;
-			Main form = Compare(f => f.txtOriginalHash.Text = typed, Ui.Close, out dialogs);
+			var (form, dialogs) = Compare(f => f.txtOriginalHash.Text = typed, Ui.Close);
 			Assert.Equal(new[] { "MessageBoxForm" }, dialogs);
 			Assert.Equal("Idle", form.lblResponse.Text);
 		}

@@ -79,7 +79,7 @@ namespace WindowsApplication1.Tests
 
 		public static void Close(Form dialog)
 		{
-			Click(dialog, All(dialog).OfType<Button>().First().Text);
+			All(dialog).OfType<Button>().First().PerformClick();
 		}
 	}
 }
