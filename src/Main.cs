@@ -21,7 +21,7 @@ namespace WindowsApplication1
 				}
 				else
 				{
-					if (this.txtOriginalHash.TextLength > 32)
+					if (this.txtOriginalHash.TextLength != 32)
 					{
 						Interaction.MsgBox("Hash has to be 32 characters in length.", MsgBoxStyle.Critical, null);
 					}
@@ -83,7 +83,7 @@ namespace WindowsApplication1
 		private void TextBox1_TextChanged(object sender, EventArgs e)
 		{
 			this.txtOriginalHash.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-			this.txtOriginalHash.Text.Trim();
+			this.txtOriginalHash.Text = this.txtOriginalHash.Text.Trim();
 		}
 	}
 }

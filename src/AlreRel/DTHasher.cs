@@ -37,7 +37,6 @@ namespace WindowsApplication1.AlreRel
 			{
 				fileStream = DTHasher.GetFileStream(pathName);
 				bytes = sHA1CryptoServiceProvider.ComputeHash(fileStream);
-				fileStream.Close();
 				// BitConverter yields uppercase pairs such as "9E-10-7D". Dropping the dashes
 				// leaves 40 hex characters for SHA-1's 20 bytes, or 32 for MD5's 16.
 				hex = BitConverter.ToString(bytes);
@@ -53,6 +52,13 @@ namespace WindowsApplication1.AlreRel
 				MessageBox.Show(ex2.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 				ProjectData.ClearProjectError();
 			}
+			finally
+			{
+				if (fileStream != null)
+				{
+					fileStream.Close();
+				}
+			}
 			return result;
 		}
 
@@ -67,7 +73,6 @@ namespace WindowsApplication1.AlreRel
 			{
 				fileStream = DTHasher.GetFileStream(pathName);
 				bytes = mD5CryptoServiceProvider.ComputeHash(fileStream);
-				fileStream.Close();
 				hex = BitConverter.ToString(bytes);
 				hex = hex.Replace("-", "");
 				result = hex;
@@ -78,6 +83,13 @@ namespace WindowsApplication1.AlreRel
 				Exception ex2 = ex;
 				MessageBox.Show(ex2.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 				ProjectData.ClearProjectError();
+			}
+			finally
+			{
+				if (fileStream != null)
+				{
+					fileStream.Close();
+				}
 			}
 			return result;
 		}
