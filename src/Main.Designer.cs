@@ -12,7 +12,7 @@ namespace WindowsApplication1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler obj = new global::System.EventHandler(this.TextBox1_TextChanged);
+				global::System.EventHandler obj = new global::System.EventHandler(this.txtOriginalHash_TextChanged);
 				if (this._txtOriginalHash != null)
 				{
 					this._txtOriginalHash.TextChanged -= obj;
@@ -73,7 +73,7 @@ namespace WindowsApplication1
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 			set
 			{
-				global::System.EventHandler obj = new global::System.EventHandler(this.Button1_Click);
+				global::System.EventHandler obj = new global::System.EventHandler(this.btnCompare_Click);
 				if (this._btnCompare != null)
 				{
 					this._btnCompare.Click -= obj;

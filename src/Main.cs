@@ -10,7 +10,7 @@ namespace WindowsApplication1
 		{
 			this.InitializeComponent();
 		}
-		private void Button1_Click(object sender, EventArgs e)
+		private void btnCompare_Click(object sender, EventArgs e)
 		{
 			try
 			{
@@ -80,7 +80,7 @@ namespace WindowsApplication1
 				ProjectData.ClearProjectError();
 			}
 		}
-		private void TextBox1_TextChanged(object sender, EventArgs e)
+		private void txtOriginalHash_TextChanged(object sender, EventArgs e)
 		{
 			this.txtOriginalHash.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
 			this.txtOriginalHash.Text = this.txtOriginalHash.Text.Trim();
