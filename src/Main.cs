@@ -30,15 +30,13 @@ namespace WindowsApplication1
 						OpenFileDialog openFileDialog = new OpenFileDialog();
 						openFileDialog.Title = "Select a file to compare hashes.";
 						DialogResult dialogResult = openFileDialog.ShowDialog();
-						string text = "";
 						if (dialogResult == DialogResult.OK)
 						{
-							text = openFileDialog.FileName;
 							// The comparison below is ordinal and case-sensitive, so both sides
 							// are kept upper-case: the computed hash here, and the typed one
 							// through CharacterCasing. A failed hash yields an empty string, which
 							// is reported as a mismatch.
-							this.txtFileHash.Text = WindowsApplication1.AlreRel.DTHasher.GetMD5Hash(text).ToUpper();
+							this.txtFileHash.Text = AlreRel.DTHasher.GetMD5Hash(openFileDialog.FileName).ToUpper();
 						}
 						// Cancelling the dialog leaves the previous file hash in txtFileHash.
 						if (dialogResult != DialogResult.OK)
