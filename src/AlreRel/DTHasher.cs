@@ -30,26 +30,22 @@ namespace WindowsApplication1.AlreRel
 		{
 			byte[] bytes;
 			FileStream fileStream = null;
-			SHA1CryptoServiceProvider sHA1CryptoServiceProvider = new SHA1CryptoServiceProvider();
+			SHA1CryptoServiceProvider sha1 = new SHA1CryptoServiceProvider();
 			string result = "";
-			string hex = "";
 			try
 			{
 				fileStream = DTHasher.GetFileStream(pathName);
-				bytes = sHA1CryptoServiceProvider.ComputeHash(fileStream);
+				bytes = sha1.ComputeHash(fileStream);
 				// BitConverter yields uppercase pairs such as "9E-10-7D". Dropping the dashes
 				// leaves 40 hex characters for SHA-1's 20 bytes, or 32 for MD5's 16.
-				hex = BitConverter.ToString(bytes);
-				hex = hex.Replace("-", "");
-				result = hex;
+				result = BitConverter.ToString(bytes).Replace("-", "");
 			}
 			catch (Exception ex)
 			{
 				// Any failure is shown in a message box and the method returns an empty string,
 				// which callers must treat as no hash.
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+				MessageBox.Show(ex.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 				ProjectData.ClearProjectError();
 			}
 			finally
@@ -66,22 +62,18 @@ namespace WindowsApplication1.AlreRel
 		{
 			byte[] bytes;
 			FileStream fileStream = null;
-			MD5CryptoServiceProvider mD5CryptoServiceProvider = new MD5CryptoServiceProvider();
+			MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider();
 			string result = "";
-			string hex = "";
 			try
 			{
 				fileStream = DTHasher.GetFileStream(pathName);
-				bytes = mD5CryptoServiceProvider.ComputeHash(fileStream);
-				hex = BitConverter.ToString(bytes);
-				hex = hex.Replace("-", "");
-				result = hex;
+				bytes = md5.ComputeHash(fileStream);
+				result = BitConverter.ToString(bytes).Replace("-", "");
 			}
 			catch (Exception ex)
 			{
 				ProjectData.SetProjectError(ex);
-				Exception ex2 = ex;
-				MessageBox.Show(ex2.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
+				MessageBox.Show(ex.Message, "Error!", MessageBoxButtons.OK, MessageBoxIcon.Hand, MessageBoxDefaultButton.Button1);
 				ProjectData.ClearProjectError();
 			}
 			finally
